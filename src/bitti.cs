@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class bitti : MonoBehaviour
+{
+    void OnTriggerEnter2D(Collider2D x)
+    {
+        //eğer bitisCizgisine gelen obje tag'i player olanbir obje ise setOyunBitti fonksiyonunu calcaistir
+        if (x.gameObject.tag == "Player") {karakter a = GameObject.FindGameObjectWithTag("Player").GetComponent<karakter>(); 
+            a.setOyunBitti(); }
+    }
+}

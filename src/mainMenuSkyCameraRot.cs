@@ -1,0 +1,24 @@
+/*
+ * Rotates the object by a fixed step every physics tick, but only after setgir has been called
+ * once.
+ */
+using UnityEngine;
+
+public class mainMenuSkyCameraRot : MonoBehaviour {
+    bool x;
+	void Start () {
+	
+	}
+	
+	void FixedUpdate () {
+        if (x)
+        {
+            this.transform.Rotate(0.04f, 0.3f, 0.0f);
+        }
+
+    }
+    public void setgir()
+    {
+        x = true;
+    }
+}
