@@ -4,7 +4,6 @@
  * tests/ only; it renders, plays and detects nothing.
  */
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
