@@ -70,24 +70,24 @@ namespace UnityEngine
             Input.up = Input.held && !wantHeld;
             Input.held = wantHeld;
             Time.deltaTime = FrameTime * Time.timeScale;
-            foreach (var b in Live().Where(b => !b.started)) { b.started = true; Call(b, "Start"); }
+            foreach (var b in Live<MonoBehaviour>().Where(b => !b.started)) { b.started = true; Call(b, "Start"); }
             for (fixedTime += Time.deltaTime; fixedTime >= FixedStep - 1e-6; fixedTime -= FixedStep)
             {
-                foreach (var b in Live()) Call(b, "FixedUpdate");
+                foreach (var b in Live<MonoBehaviour>()) Call(b, "FixedUpdate");
                 PhysicsStep();
             }
-            foreach (var b in Live()) Call(b, "Update");
+            foreach (var b in Live<MonoBehaviour>()) Call(b, "Update");
             GameTime += Time.deltaTime;
-            foreach (var b in Live())
+            foreach (var b in Live<MonoBehaviour>())
                 foreach (var r in b.repeats.ToList())
                     for (; r.next <= GameTime + 1e-9 && b.gameObject.activeInHierarchy; r.next += r.rate) Call(b, r.method);
-            foreach (var b in Live())
+            foreach (var b in Live<MonoBehaviour>())
                 foreach (var c in b.coroutines.ToList())
                     if (!c.MoveNext()) b.coroutines.Remove(c);
             Draws.Clear();
-            foreach (var b in Live()) Call(b, "OnGUI");
+            foreach (var b in Live<MonoBehaviour>()) Call(b, "OnGUI");
             click = null;
-            foreach (var a in Active().SelectMany(o => o.components.OfType<AudioSource>()))
+            foreach (var a in Live<AudioSource>())
                 if (a.playing && a.enabled) a.time += Time.deltaTime;
             foreach (var d in destroyed) Objects.RemoveAll(o => Under(o, d));
             destroyed.Clear();
@@ -96,7 +96,7 @@ namespace UnityEngine
 
         static void PhysicsStep()
         {
-            foreach (var body in Active().SelectMany(o => o.components.OfType<Rigidbody2D>()))
+            foreach (var body in Live<Rigidbody2D>())
             {
                 if (!body.isKinematic)
                     body.velocity = new Vector2(body.velocity.x + Physics2D.gravity.x * FixedStep, body.velocity.y + Physics2D.gravity.y * FixedStep);
@@ -105,8 +105,8 @@ namespace UnityEngine
             }
         }
 
-        static List<GameObject> Active() => Objects.Where(o => o.activeInHierarchy).ToList();
-        static List<MonoBehaviour> Live() => Active().SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
+        /// <summary>The components of type T on active objects.</summary>
+        static List<T> Live<T>() => Objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<T>()).ToList();
         static bool Under(GameObject o, GameObject root) => o == root || (o.transform.parent != null && Under(o.transform.parent.gameObject, root));
 
         /// <summary>Calls the named method, private ones too, as Unity does; nothing when the script has none.</summary>
