@@ -674,7 +674,6 @@ public class karakter : MonoBehaviour {
 			}
 			if(GUI.Button(restartGame,restart_,butonguiStyle)){
 				bittiBool=true;
-				reklamSayaciIcin = true;
 				pauseButonBoolean=false;
 				Time.timeScale = 1;
 				GetComponent<AudioSource>().time=0;

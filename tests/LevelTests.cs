@@ -161,8 +161,13 @@ public class LevelTests : GameTest
     {
         PlayerPrefs.SetInt("reklamSayaci", 8);
         Load(1);
+        var player = Engine.Find("Player");
         Click("", "Restart");
         Frames(120);
+        Assert.NotSame(player, Engine.Find("Player"));
+        Assert.Equal(8, PlayerPrefs.GetInt("reklamSayaci"));
+        Touch("Player", "wall");
+        Frames(125);
         Assert.Equal(9, PlayerPrefs.GetInt("reklamSayaci"));
         Assert.DoesNotContain("[ad]", Output.ToString());
         Touch("Player", "wall");
