@@ -98,8 +98,7 @@ namespace UnityEngine
         {
             foreach (var body in Live<Rigidbody2D>())
             {
-                if (!body.isKinematic)
-                    body.velocity = new Vector2(body.velocity.x + Physics2D.gravity.x * FixedStep, body.velocity.y + Physics2D.gravity.y * FixedStep);
+                if (!body.isKinematic) body.AddForce(Physics2D.gravity);
                 var p = body.transform.position;
                 body.transform.position = new Vector3(p.x + body.velocity.x * FixedStep, p.y + body.velocity.y * FixedStep, p.z);
             }
