@@ -42,7 +42,8 @@ public class mr_G : MonoBehaviour {
             if (zamantut > 1.2)
             {
                 donsunmuDonmesinmi = true;
-                transform.rotation = new Quaternion(0, 0, 0, 0);
+                zamantut = 0;
+                transform.rotation = new Quaternion(0, 0, 0, 1);
 
             }
         }

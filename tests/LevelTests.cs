@@ -44,6 +44,9 @@ public class LevelTests : GameTest
         Assert.Equal(120, At("gold 2").eulerAngles.y, 1);
         Frames(60);
         Assert.Equal(0, At("gold 2").eulerAngles.y);
+        Touch("gold 2", "gold sensor");
+        Frames(30);
+        Assert.Equal(120, At("gold 2").eulerAngles.y, 1);
         Touch("Player", "gold 1");
         Frames(1);
         Assert.Null(Engine.Find("gold 1"));
