@@ -11,30 +11,30 @@ public class MainManu_ : MonoBehaviour
     AnaMenuKarakter anaKarakterMenu;
     mainMenuSkyCameraRot mainManuskycam;
 
-    Rect anamenu = new Rect(0, 0, Screen.width, Screen.height);
-    Rect StartGame = new Rect((Screen.width / 15), (Screen.height / 26) , (Screen.width / 5), (Screen.height / 12)); // oyunabaslamak 1
-    Rect ExitGame = new Rect((Screen.width / 15), (Screen.height / 8), (Screen.width / 5), (Screen.height / 12)); // cikis
-    Rect volume = new Rect((Screen.width / 15), (Screen.height / 3), (Screen.width / 5), (Screen.height / 12)); // sesler   
-    Rect qualityset = new Rect((Screen.width / 15), (Screen.height / 2), (Screen.width / 5), (Screen.height / 12)); // kalite
-Rect dildestegiRect = new Rect((Screen.width / 15), (Screen.height / 1.5f), (Screen.width / 5), (Screen.height / 12));
+    Rect anamenu => new Rect(0, 0, Screen.width, Screen.height);
+    Rect StartGame => new Rect((Screen.width / 15), (Screen.height / 26) , (Screen.width / 5), (Screen.height / 12)); // oyunabaslamak 1
+    Rect ExitGame => new Rect((Screen.width / 15), (Screen.height / 8), (Screen.width / 5), (Screen.height / 12)); // cikis
+    Rect volume => new Rect((Screen.width / 15), (Screen.height / 3), (Screen.width / 5), (Screen.height / 12)); // sesler   
+    Rect qualityset => new Rect((Screen.width / 15), (Screen.height / 2), (Screen.width / 5), (Screen.height / 12)); // kalite
+Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Screen.width / 5), (Screen.height / 12));
     //ikinci kutunun sesleri
-    Rect volumAc = new Rect((Screen.width / 15), (Screen.height / 26), (Screen.width / 5), (Screen.height / 12)); 
-    Rect volumeKapa = new Rect((Screen.width / 15), (Screen.height / 8), (Screen.width / 5), (Screen.height / 12));
-    Rect geriDon = new Rect((Screen.width / 15), (Screen.height / 3), (Screen.width / 5), (Screen.height / 12));
+    Rect volumAc => new Rect((Screen.width / 15), (Screen.height / 26), (Screen.width / 5), (Screen.height / 12)); 
+    Rect volumeKapa => new Rect((Screen.width / 15), (Screen.height / 8), (Screen.width / 5), (Screen.height / 12));
+    Rect geriDon => new Rect((Screen.width / 15), (Screen.height / 3), (Screen.width / 5), (Screen.height / 12));
     //ucuncu kutu level1
-    Rect LevelBir = new Rect((Screen.width / 15), (Screen.height / 26), (Screen.width / 5), (Screen.height / 12));
-    Rect LevelIki = new Rect((Screen.width / 15), (Screen.height / 8), (Screen.width / 5), (Screen.height / 12));
-    Rect LeveUc = new Rect((Screen.width / 15), (Screen.height / 4.7f), (Screen.width / 5), (Screen.height / 12));
-    Rect levelBirBir = new Rect((Screen.width / 3), (Screen.height / 26), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBiriki = new Rect((Screen.width / 3), (Screen.height / 8), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBiruc = new Rect((Screen.width / 3), (Screen.height / 4.7f), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBirdort = new Rect((Screen.width / 3), (Screen.height / 3.3f), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBirbes = new Rect((Screen.width / 3), (Screen.height / 2.5f), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBiralti = new Rect((Screen.width / 2), (Screen.height / 26), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBiryedi = new Rect((Screen.width / 2), (Screen.height / 8), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBirsekiz = new Rect((Screen.width / 2), (Screen.height / 4.7f), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBirdokuz = new Rect((Screen.width / 2), (Screen.height / 3.3f), (Screen.width / 13), (Screen.height / 20));
-    Rect levelBiron = new Rect((Screen.width / 2), (Screen.height / 2.5f), (Screen.width / 13), (Screen.height / 20)); 
+    Rect LevelBir => new Rect((Screen.width / 15), (Screen.height / 26), (Screen.width / 5), (Screen.height / 12));
+    Rect LevelIki => new Rect((Screen.width / 15), (Screen.height / 8), (Screen.width / 5), (Screen.height / 12));
+    Rect LeveUc => new Rect((Screen.width / 15), (Screen.height / 4.7f), (Screen.width / 5), (Screen.height / 12));
+    Rect levelBirBir => new Rect((Screen.width / 3), (Screen.height / 26), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBiriki => new Rect((Screen.width / 3), (Screen.height / 8), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBiruc => new Rect((Screen.width / 3), (Screen.height / 4.7f), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBirdort => new Rect((Screen.width / 3), (Screen.height / 3.3f), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBirbes => new Rect((Screen.width / 3), (Screen.height / 2.5f), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBiralti => new Rect((Screen.width / 2), (Screen.height / 26), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBiryedi => new Rect((Screen.width / 2), (Screen.height / 8), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBirsekiz => new Rect((Screen.width / 2), (Screen.height / 4.7f), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBirdokuz => new Rect((Screen.width / 2), (Screen.height / 3.3f), (Screen.width / 13), (Screen.height / 20));
+    Rect levelBiron => new Rect((Screen.width / 2), (Screen.height / 2.5f), (Screen.width / 13), (Screen.height / 20)); 
     public Texture2D[] anaManuIcin, anaMenuIcin2;
     bool ikinciEkran = false;
     bool volumeEkrani = false;
@@ -464,7 +464,7 @@ Rect dildestegiRect = new Rect((Screen.width / 15), (Screen.height / 1.5f), (Scr
                 {
                     Application.LoadLevel(1);
                 }
-                if (!GUI.Button(levelBirBir, "1", guiStyle1))
+                else
                 {
                     if (PlayerPrefs.GetInt("altinlevel1") != 0)
                     {

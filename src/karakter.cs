@@ -40,11 +40,11 @@ public class karakter : MonoBehaviour {
  	private bool reklamSayaciIcin = false;
 	private reklam reklamlar;
 	private bool reklamlaraGirCik= false;
-	private Rect pauseButonRect = new Rect(Screen.width/1.1f,Screen.height/100,Screen.width/17,Screen.height/17);
-	private Rect Resume = new Rect(Screen.width/15,Screen.height/10,Screen.width/5,Screen.height/12);
-	private Rect restartGame = new Rect(Screen.width/15,Screen.height/5,Screen.width/5,Screen.height/12);
-	private Rect AnaMenuYeDon = new Rect(Screen.width/15,Screen.height/3.35f,Screen.width/5,Screen.height/12);
-	private Rect ExitGame = new Rect(Screen.width/15,Screen.height/2.5f,Screen.width/5,Screen.height/12);
+	private Rect pauseButonRect => new Rect(Screen.width/1.1f,Screen.height/100,Screen.width/17,Screen.height/17);
+	private Rect Resume => new Rect(Screen.width/15,Screen.height/10,Screen.width/5,Screen.height/12);
+	private Rect restartGame => new Rect(Screen.width/15,Screen.height/5,Screen.width/5,Screen.height/12);
+	private Rect AnaMenuYeDon => new Rect(Screen.width/15,Screen.height/3.35f,Screen.width/5,Screen.height/12);
+	private Rect ExitGame => new Rect(Screen.width/15,Screen.height/2.5f,Screen.width/5,Screen.height/12);
 	private int reklamgirCik2;
 	public Camera came;
 	private bool bittiBool = false;
@@ -295,7 +295,7 @@ public class karakter : MonoBehaviour {
 		if (bittiBool) {
 			this.GetComponent<Rigidbody2D>().velocity= new Vector3(0,0,0);
 			came.transform.parent=null;
-			came.transform.rotation = new Quaternion(0,0,0,0);
+			came.transform.rotation = new Quaternion(0,0,0,1);
 			atesAnimation1.active=false;
 			atesAnimation2.active=false;
 			atesAnimation3.active=false;
