@@ -471,16 +471,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                         yaziAnimation += Time.deltaTime;
                         if (yaziAnimation > 0)
                         {
-                            Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 25)), PlayerPrefs.GetInt("altinlevel1").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                            Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 25), PlayerPrefs.GetInt("altinlevel1").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                         }
                         if (yaziAnimation > 0.2f)
                         {
-                            Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 20)), PlayerPrefs.GetInt("altinlevel1").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                            Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 20), PlayerPrefs.GetInt("altinlevel1").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                         }
                         if (yaziAnimation > 0.4f)
                         {
-                            Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 15)), PlayerPrefs.GetInt("altinlevel1").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                            Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 15), PlayerPrefs.GetInt("altinlevel1").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                             yaziAnimation = 0;
                         }
                     }
@@ -498,16 +498,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 7.8f)), PlayerPrefs.GetInt("altinlevel2").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 7.8f), PlayerPrefs.GetInt("altinlevel2").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 7.7f)), PlayerPrefs.GetInt("altinlevel2").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 7.7f), PlayerPrefs.GetInt("altinlevel2").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 7.6f)), PlayerPrefs.GetInt("altinlevel2").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 7.6f), PlayerPrefs.GetInt("altinlevel2").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -531,16 +531,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 4.7f)), PlayerPrefs.GetInt("altinlevel3").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 4.7f), PlayerPrefs.GetInt("altinlevel3").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 4.5f)), PlayerPrefs.GetInt("altinlevel3").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 4.5f), PlayerPrefs.GetInt("altinlevel3").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 4.3f)), PlayerPrefs.GetInt("altinlevel3").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 4.3f), PlayerPrefs.GetInt("altinlevel3").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -565,16 +565,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 3.3f)), PlayerPrefs.GetInt("altinlevel4").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 3.3f), PlayerPrefs.GetInt("altinlevel4").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 3.2f)), PlayerPrefs.GetInt("altinlevel4").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 3.2f), PlayerPrefs.GetInt("altinlevel4").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 3.1f)), PlayerPrefs.GetInt("altinlevel4").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 3.1f), PlayerPrefs.GetInt("altinlevel4").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -601,16 +601,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 2.5f)), PlayerPrefs.GetInt("altinlevel5").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 2.5f), PlayerPrefs.GetInt("altinlevel5").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 2.4f)), PlayerPrefs.GetInt("altinlevel5").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 2.4f), PlayerPrefs.GetInt("altinlevel5").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 2.3f)), PlayerPrefs.GetInt("altinlevel5").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 2.3f), PlayerPrefs.GetInt("altinlevel5").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -635,16 +635,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 1.7f, ((Screen.height) / 25)), PlayerPrefs.GetInt("altinlevel6").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 1.7f, Screen.height / 25), PlayerPrefs.GetInt("altinlevel6").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.72f, ((Screen.height) / 20)), PlayerPrefs.GetInt("altinlevel6").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.72f, Screen.height / 20), PlayerPrefs.GetInt("altinlevel6").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.74f, ((Screen.height) / 15)), PlayerPrefs.GetInt("altinlevel6").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.74f, Screen.height / 15), PlayerPrefs.GetInt("altinlevel6").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -669,16 +669,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 1.7f, ((Screen.height) / 7.8f)), PlayerPrefs.GetInt("altinlevel7").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 1.7f, Screen.height / 7.8f), PlayerPrefs.GetInt("altinlevel7").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.72f, ((Screen.height) / 7.7f)), PlayerPrefs.GetInt("altinlevel7").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.72f, Screen.height / 7.7f), PlayerPrefs.GetInt("altinlevel7").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.74f, ((Screen.height) / 7.6f)), PlayerPrefs.GetInt("altinlevel7").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.74f, Screen.height / 7.6f), PlayerPrefs.GetInt("altinlevel7").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -703,16 +703,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 1.7f, ((Screen.height) / 4.7f)), PlayerPrefs.GetInt("altinlevel8").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 1.7f, Screen.height / 4.7f), PlayerPrefs.GetInt("altinlevel8").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.72f, ((Screen.height) / 4.5f)), PlayerPrefs.GetInt("altinlevel8").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.72f, Screen.height / 4.5f), PlayerPrefs.GetInt("altinlevel8").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.74f, ((Screen.height) / 4.3f)), PlayerPrefs.GetInt("altinlevel8").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.74f, Screen.height / 4.3f), PlayerPrefs.GetInt("altinlevel8").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -737,16 +737,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 1.7f, ((Screen.height) / 3.3f)), PlayerPrefs.GetInt("altinlevel9").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 1.7f, Screen.height / 3.3f), PlayerPrefs.GetInt("altinlevel9").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.72f, ((Screen.height) / 3.2f)), PlayerPrefs.GetInt("altinlevel9").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.72f, Screen.height / 3.2f), PlayerPrefs.GetInt("altinlevel9").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.74f, ((Screen.height) / 3.1f)), PlayerPrefs.GetInt("altinlevel9").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.74f, Screen.height / 3.1f), PlayerPrefs.GetInt("altinlevel9").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -772,16 +772,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 1.7f, ((Screen.height) / 2.5f)), PlayerPrefs.GetInt("altinlevel10").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 1.7f, Screen.height / 2.5f), PlayerPrefs.GetInt("altinlevel10").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.72f, ((Screen.height) / 2.4f)), PlayerPrefs.GetInt("altinlevel10").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.72f, Screen.height / 2.4f), PlayerPrefs.GetInt("altinlevel10").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 1.74f, ((Screen.height) / 2.3f)), PlayerPrefs.GetInt("altinlevel10").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 1.74f, Screen.height / 2.3f), PlayerPrefs.GetInt("altinlevel10").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -812,16 +812,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 25)), PlayerPrefs.GetInt("altinlevel11").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 25), PlayerPrefs.GetInt("altinlevel11").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 20)), PlayerPrefs.GetInt("altinlevel11").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 20), PlayerPrefs.GetInt("altinlevel11").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 15)), PlayerPrefs.GetInt("altinlevel11").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 15), PlayerPrefs.GetInt("altinlevel11").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -845,16 +845,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 7.8f)), PlayerPrefs.GetInt("altinlevel12").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 7.8f), PlayerPrefs.GetInt("altinlevel12").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 7.7f)), PlayerPrefs.GetInt("altinlevel12").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 7.7f), PlayerPrefs.GetInt("altinlevel12").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 7.6f)), PlayerPrefs.GetInt("altinlevel12").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 7.6f), PlayerPrefs.GetInt("altinlevel12").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -879,16 +879,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 4.7f)), PlayerPrefs.GetInt("altinlevel13").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 4.7f), PlayerPrefs.GetInt("altinlevel13").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 4.5f)), PlayerPrefs.GetInt("altinlevel13").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 4.5f), PlayerPrefs.GetInt("altinlevel13").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 4.3f)), PlayerPrefs.GetInt("altinlevel13").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 4.3f), PlayerPrefs.GetInt("altinlevel13").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }
@@ -913,16 +913,16 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                             yaziAnimation += Time.deltaTime;
                             if (yaziAnimation > 0)
                             {
-                                Yaz(new Vector2(Screen.width / 2.36f, ((Screen.height) / 3.3f)), PlayerPrefs.GetInt("altinlevel14").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
+                                Yaz(new Vector2(Screen.width / 2.36f, Screen.height / 3.3f), PlayerPrefs.GetInt("altinlevel14").ToString() + "-G", guistyle, 1f, Color.black, Color.magenta);
                             }
                             if (yaziAnimation > 0.2f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.38f, ((Screen.height) / 3.2f)), PlayerPrefs.GetInt("altinlevel14").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.38f, Screen.height / 3.2f), PlayerPrefs.GetInt("altinlevel14").ToString() + "-G", guistyle, 2f, Color.magenta, Color.black);
 
                             }
                             if (yaziAnimation > 0.4f)
                             {
-                                Yaz(new Vector2(Screen.width / 2.40f, ((Screen.height) / 3.1f)), PlayerPrefs.GetInt("altinlevel14").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
+                                Yaz(new Vector2(Screen.width / 2.40f, Screen.height / 3.1f), PlayerPrefs.GetInt("altinlevel14").ToString() + "-G", guistyle, 1f, Color.magenta, Color.black);
                                 yaziAnimation = 0;
                             }
                         }

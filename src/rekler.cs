@@ -20,7 +20,7 @@ public class rekler : MonoBehaviour {
     {
         // z comes from i before the step. At i = 255, z reaches 1, then i becomes 256 and the
         // direction flips.
-        z = (i) / (255);
+        z = i / 255;
         if(gircik == true)
         {
             ileri();

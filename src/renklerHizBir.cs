@@ -23,7 +23,7 @@ public class renklerHizBir : MonoBehaviour {
     }
     void girilen()
     {
-        z = (i) / (255);
+        z = i / 255;
         if (gircik == true)
         {
             ileri();

@@ -24,7 +24,7 @@ public class shaderCodeDenem : MonoBehaviour {
 
     void kamera()
     {
-        z = (i) / (255);
+        z = i / 255;
         if (gircik == true)
         {
             ileri();
