@@ -20,11 +20,10 @@ public class devamiGelecek : MonoBehaviour {
     	private float zaman;
 
     	void Start () {
-    		int h = Screen.height;
     		guistyle = new GUIStyle ();
     		// Integer arithmetic scales the font by height over width, so at 1920x1080 the value
     		// is 1080*100/1920 = 56.
-    		guistyle.fontSize = h * 100 / Screen.width;
+    		guistyle.fontSize = Screen.height * 100 / Screen.width;
     	}
     
     	// Update is called once per frame

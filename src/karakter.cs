@@ -69,8 +69,7 @@ public class karakter : MonoBehaviour {
 		timer = 0f;
 		Physics2D.gravity = new Vector3 (0, -3, 0);
 		rotcamSkyK = GameObject.FindGameObjectWithTag ("skyboxCam").GetComponent<rotationskyCam>();
-		string melumBolumString = "level" + Application.loadedLevel;
-		PlayerPrefs.SetInt(melumBolumString,Application.loadedLevel);
+		PlayerPrefs.SetInt("level" + Application.loadedLevel,Application.loadedLevel);
 		GetComponent<AudioSource> ().time = PlayerPrefs.GetFloat("sesNeredeKaldi");
 		au [2].Pause();
 		au [3].time = 1f;
@@ -487,8 +486,6 @@ public class karakter : MonoBehaviour {
 			pauseButon.fontSize = h*2/50; 
 			butonguiStyle.fontSize = h*2/50;
 			failed.fontSize= h*2/10;
-			
-			GUIStyle teen = new GUIStyle();
 			
 			if(GUI.Button(pauseButonRect,string.Empty,pauseButon)){
 				pauseButonBoolean = true;

@@ -79,14 +79,7 @@ public class mr_G : MonoBehaviour {
         if (x.gameObject.tag == "Player")
         {
             t.setCounter();
-            if (t.girsinmi == true)
-            {
-                Destroy(gameObject);
-            }
-            if (t.girsinmi == false)
-            {
-                Destroy(gameObject);
-            }
+            Destroy(gameObject);
         }
     }
 }

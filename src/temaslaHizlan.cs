@@ -18,8 +18,7 @@ public class temaslaHizlan : MonoBehaviour {
         if (x.gameObject.tag == "Player")
         {
             // Looks up the Player by tag again on every contact instead of using the collider x.
-            karakter k = GameObject.FindGameObjectWithTag("Player").GetComponent<karakter>();
-            k.setHizlandir();
+            GameObject.FindGameObjectWithTag("Player").GetComponent<karakter>().setHizlandir();
         }
         
         
