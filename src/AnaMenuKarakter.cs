@@ -12,12 +12,12 @@ public class AnaMenuKarakter : MonoBehaviour {
 	private float bolumSonuZaman;
 	private bool hizlansin;
 	public Camera cam;
-	private arkaAnimationMenu t; 
+	private arkaAnimationMenu menuArkaAnimation; 
 
 	
 	void Start ()
 	{
-		 t= GameObject.FindGameObjectWithTag ("ArkaAnimationMenu").GetComponent<arkaAnimationMenu> ();
+		 menuArkaAnimation= GameObject.FindGameObjectWithTag ("ArkaAnimationMenu").GetComponent<arkaAnimationMenu> ();
 		 
 	}
 	
@@ -80,7 +80,7 @@ public class AnaMenuKarakter : MonoBehaviour {
 			{
 				GetComponent<Rigidbody2D>().velocity= new Vector3 (50,0,0);
 				cam.transform.parent = transform;
-				t.setAnimationhiz();
+				menuArkaAnimation.setAnimationhiz();
 				if(cam.transform.position.x >= 900)
 				{
 					// Because the camera is now a child, moving the character back also carries

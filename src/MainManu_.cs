@@ -45,11 +45,11 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
     bool ucuncuEkranucuncuBolum = false;
     public GUIStyle guiStyle1, guiStyleSaten,guistyle,yesil,kirmizi;
     GUIStyle qualityFantastik,qualityBeautiful,qualitGood;
-    AudioSource[] a;
+    AudioSource[] au;
     float yaziAnimation;
     bool soundboolean = false;
     bool gir, gir2;
-    bool t,t2;
+    bool sarkiKapali,icSesKapali;
     int baslangicCounter,baslangicCounter2;
     int girsin_=0,qualitiysayac=0;
    int dilDestegiIcin = 0;
@@ -94,7 +94,7 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
         InvokeRepeating("BastakiAnimation2", 0.01f, 0.05f);
         PlayerPrefs.DeleteKey("sesNeredeKaldi");
         
-        a = GetComponents<AudioSource>();
+        au = GetComponents<AudioSource>();
         baslangicCounter = PlayerPrefs.GetInt("baslangicCounter");
         baslangicCounter2 = PlayerPrefs.GetInt("baslangicCounter2");
         qualitiysayac = PlayerPrefs.GetInt("qualitiysayac");
@@ -176,44 +176,44 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
 
         if (baslangicCounter == 0)
         {
-            t = false;
+            sarkiKapali = false;
         }
         if (baslangicCounter == 1)
         {
-            t = true;
+            sarkiKapali = true;
         }
-        if (t==false)
+        if (sarkiKapali==false)
         {
-            a[0].enabled = true;
+            au[0].enabled = true;
             
         }
-        if (t==true)
+        if (sarkiKapali==true)
         {
-            a[0].enabled = false;
+            au[0].enabled = false;
        
         }
         PlayerPrefs.SetInt("baslangicCounter", baslangicCounter);
         if (baslangicCounter2 == 0)
         {
-            t2 = false;
+            icSesKapali = false;
         }
         if (baslangicCounter2 == 1)
         {
-            t2 = true;
+            icSesKapali = true;
         }
-        if (t2 == false)
+        if (icSesKapali == false)
         {
-            for (int t=1;t<a.Length;t++)
+            for (int t=1;t<au.Length;t++)
             {
-                a[t].enabled = true;
+                au[t].enabled = true;
             }
 
         }
-        if (t2 == true)
+        if (icSesKapali == true)
         {
-            for (int t = 1; t < a.Length; t++)
+            for (int t = 1; t < au.Length; t++)
             {
-                a[t].enabled = false;
+                au[t].enabled = false;
             }
 
         }
@@ -221,7 +221,7 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
 
         if (soundboolean)
         {
-            a[1].Play();
+            au[1].Play();
         soundboolean = false;
 
         }
@@ -382,7 +382,7 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
             }
             if (volumeEkrani)
             {
-                if(!t2)
+                if(!icSesKapali)
                 {
                     if (GUI.Button(volumeKapa, sesicSes, yesil))
                     {
@@ -391,7 +391,7 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                     }
                 }
 
-                if(t2)
+                if(icSesKapali)
                 {
                     if (GUI.Button(volumeKapa, sesicSes, kirmizi))
                     {
@@ -400,7 +400,7 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                     }
                 }
               
-                if (!t)
+                if (!sarkiKapali)
                 {
                     if (GUI.Button(volumAc, sessong, yesil))
                     {
@@ -408,7 +408,7 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                         soundboolean = true;
                     }
                 }
-                if (t)
+                if (sarkiKapali)
                 {
                     if (GUI.Button(volumAc, sessong, kirmizi))
                     {

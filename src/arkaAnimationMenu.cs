@@ -3,21 +3,21 @@ using UnityEngine;
 public class arkaAnimationMenu : MonoBehaviour {
 
     public Sprite[] arkaAnimationResimleri;
-    SpriteRenderer x;
+    SpriteRenderer spriteRenderer;
     int counter = 0;
     /*false oldugunda animation calismaya baslar */
     private bool animationHareketleri = true;
     void Start()
     {
         InvokeRepeating("gir", 0.1f, 0.01f);
-        x = GetComponent<SpriteRenderer>();
+        spriteRenderer = GetComponent<SpriteRenderer>();
     }
     //bg nin sprite renderer ina siradaki image sprite i ver, 0.01 saniyede bir bu işlemi yap
     void gir()
     {   
      if(animationHareketleri==false)
         { 
-            x.sprite = arkaAnimationResimleri[counter++];
+            spriteRenderer.sprite = arkaAnimationResimleri[counter++];
         //6. resimden sonra ilk resimden baslamasi icin counteri sıfırla
             if (counter == 6)
                 counter = 0;

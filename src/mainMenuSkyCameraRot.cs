@@ -5,13 +5,13 @@
 using UnityEngine;
 
 public class mainMenuSkyCameraRot : MonoBehaviour {
-    bool x;
+    bool donsun;
 	void Start () {
 	
 	}
 	
 	void FixedUpdate () {
-        if (x)
+        if (donsun)
         {
             this.transform.Rotate(0.04f, 0.3f, 0.0f);
         }
@@ -19,6 +19,6 @@ public class mainMenuSkyCameraRot : MonoBehaviour {
     }
     public void setgir()
     {
-        x = true;
+        donsun = true;
     }
 }

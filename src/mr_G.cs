@@ -9,9 +9,9 @@ using UnityEngine;
 
 public class mr_G : MonoBehaviour {
     public Sprite[] forMr_g;
-    SpriteRenderer x;
+    SpriteRenderer spriteRenderer;
     float zamantut;
-    karakter t;
+    karakter karakter_;
     /// <summary>
     /// False means the object is spinning; the trigger sets it and the 1.2 s check in Update clears
     /// it.
@@ -22,15 +22,15 @@ public class mr_G : MonoBehaviour {
     /// </summary>
     bool birIki = true;
     void Start () {
-        // The first call comes 0.1 s later, after Start has assigned x and t. forMr_g therefore
-        // needs at least two sprites.
+        // The first call comes 0.1 s later, after Start has assigned spriteRenderer and karakter_.
+        // forMr_g therefore needs at least two sprites.
         InvokeRepeating("gir", 0.1f, 0.1f);
-        x = GetComponent<SpriteRenderer>();
-        t = GameObject.FindGameObjectWithTag("Player").GetComponent<karakter>();
+        spriteRenderer = GetComponent<SpriteRenderer>();
+        karakter_ = GameObject.FindGameObjectWithTag("Player").GetComponent<karakter>();
     }
     void Update()
     {
-        if (t.getpausebuton() == false)
+        if (karakter_.getpausebuton() == false)
         {
             if (donsunmuDonmesinmi == false)
             {
@@ -47,24 +47,24 @@ public class mr_G : MonoBehaviour {
 
             }
         }
-        if (t.getpausebuton())
+        if (karakter_.getpausebuton())
         {
-            x.sprite = null;
+            spriteRenderer.sprite = null;
         }
     }
     void gir()
     {
-        if (t.getpausebuton() == false)
+        if (karakter_.getpausebuton() == false)
         {
 
             if (birIki == true)
             {
-                x.sprite = forMr_g[0];
+                spriteRenderer.sprite = forMr_g[0];
                 birIki = false;
             }
             else
             {
-                x.sprite = forMr_g[1];
+                spriteRenderer.sprite = forMr_g[1];
                 birIki = true;
             }
         }
@@ -78,7 +78,7 @@ public class mr_G : MonoBehaviour {
         }
         if (x.gameObject.tag == "Player")
         {
-            t.setCounter();
+            karakter_.setCounter();
             Destroy(gameObject);
         }
     }

@@ -1,6 +1,6 @@
 /*
  * Plays a looping explosion over seven sprite objects. A timer drives the sequence, and each
- * threshold it crosses shows a sprite on one object and nudges it diagonally by z. The same
+ * threshold it crosses shows a sprite on one object and nudges it diagonally by kayma. The same
  * threshold also clears another object. The inspector arrays need at least seven objects and three
  * sprites.
  */
@@ -11,7 +11,7 @@ public class patlamaAnimation : MonoBehaviour {
 	public GameObject[] patlamaAnimationGameObje;
     float zaman;
     bool ikinciAnimationGir = false;
-    float z = 0.002f;
+    float kayma = 0.002f;
 	void Start () {
         patlamaAnimationGameObje[0].GetComponent<SpriteRenderer>().sprite = patlamaAnimationIcin[0];
     }
@@ -26,25 +26,25 @@ public class patlamaAnimation : MonoBehaviour {
         {
             patlamaAnimationGameObje[6].GetComponent<SpriteRenderer>().sprite = null;
             patlamaAnimationGameObje[0].GetComponent<SpriteRenderer>().sprite = patlamaAnimationIcin[0];
-            patlamaAnimationGameObje[0].transform.Translate(z, z, 0.0f);
+            patlamaAnimationGameObje[0].transform.Translate(kayma, kayma, 0.0f);
         }
         if (zaman > 0.1f)
         {
             patlamaAnimationGameObje[3].GetComponent<SpriteRenderer>().sprite = null;
             patlamaAnimationGameObje[4].GetComponent<SpriteRenderer>().sprite = patlamaAnimationIcin[2];
-            patlamaAnimationGameObje[4].transform.Translate(z, z, 0.0f);
+            patlamaAnimationGameObje[4].transform.Translate(kayma, kayma, 0.0f);
         }
         if (zaman > 0.15f)
         {
             patlamaAnimationGameObje[1].GetComponent<SpriteRenderer>().sprite = null;
             patlamaAnimationGameObje[2].GetComponent<SpriteRenderer>().sprite = patlamaAnimationIcin[0];
-            patlamaAnimationGameObje[2].transform.Translate(z, z, 0.0f);
+            patlamaAnimationGameObje[2].transform.Translate(kayma, kayma, 0.0f);
         }
         if (zaman > 0.2f)
         {
             patlamaAnimationGameObje[5].GetComponent<SpriteRenderer>().sprite = null;
             patlamaAnimationGameObje[6].GetComponent<SpriteRenderer>().sprite = patlamaAnimationIcin[0];
-            patlamaAnimationGameObje[6].transform.Translate(z, z, 0.0f);
+            patlamaAnimationGameObje[6].transform.Translate(kayma, kayma, 0.0f);
         }
         // This runs after the first block in the same frame, so object 0 ends up hidden from 0.25
         // s onwards. The order of the blocks decides which update wins.
@@ -52,19 +52,19 @@ public class patlamaAnimation : MonoBehaviour {
         {
             patlamaAnimationGameObje[0].GetComponent<SpriteRenderer>().sprite = null;
             patlamaAnimationGameObje[1].GetComponent<SpriteRenderer>().sprite = patlamaAnimationIcin[0];
-            patlamaAnimationGameObje[1].transform.Translate(z, z, 0.0f);
+            patlamaAnimationGameObje[1].transform.Translate(kayma, kayma, 0.0f);
         }
         if (zaman > 0.3f)
         {
             patlamaAnimationGameObje[4].GetComponent<SpriteRenderer>().sprite = null;
             patlamaAnimationGameObje[5].GetComponent<SpriteRenderer>().sprite = patlamaAnimationIcin[0];
-            patlamaAnimationGameObje[5].transform.Translate(z, z, 0.0f);
+            patlamaAnimationGameObje[5].transform.Translate(kayma, kayma, 0.0f);
         }
         if (zaman > 0.35f)
         {
             patlamaAnimationGameObje[2].GetComponent<SpriteRenderer>().sprite = null;
             patlamaAnimationGameObje[3].GetComponent<SpriteRenderer>().sprite = patlamaAnimationIcin[0];
-            patlamaAnimationGameObje[3].transform.Translate(z, z, 0.0f);
+            patlamaAnimationGameObje[3].transform.Translate(kayma, kayma, 0.0f);
             ikinciAnimationGir = true;
             // Resetting the timer restarts the cycle, which takes about 0.35 s. On the next frame
             // only the first block runs, and it hides object 6.

@@ -1,26 +1,26 @@
 /*
- * Pulses material v's colour between black and white. girilen steps i by 1 and sets grey level z =
- * i/255, reversing at 1 and at 0. Update copies z into the colour.
+ * Pulses material v's colour between black and white. girilen steps i by 1 and sets grey level gri =
+ * i/255, reversing at 1 and at 0. Update copies gri into the colour.
  */
 using UnityEngine;
 
 public class rekler : MonoBehaviour {
     public Material v;
     float i = 1;
-    float z;
+    float gri;
     bool gircik = true;
     void Start () {
         InvokeRepeating("girilen", 0.1f, 0.001f);
 	}
 	
 	void Update () {
-        v.color = new Color(z, z, z);
+        v.color = new Color(gri, gri, gri);
     }
     void girilen()
     {
-        // z comes from i before the step. At i = 255, z reaches 1, then i becomes 256 and the
+        // gri comes from i before the step. At i = 255, gri reaches 1, then i becomes 256 and the
         // direction flips.
-        z = i / 255;
+        gri = i / 255;
         if(gircik == true)
         {
             ileri();
@@ -35,7 +35,7 @@ public class rekler : MonoBehaviour {
     {
 
         i++;
-        if(z >= 1)
+        if(gri >= 1)
         {
             gircik = false;
         }
@@ -44,7 +44,7 @@ public class rekler : MonoBehaviour {
     void geri()
     {
         i--;
-        if(z <= 0)
+        if(gri <= 0)
         {
             gircik = true;
         }

@@ -1,6 +1,6 @@
 /*
  * Pulses two materials' grey together, stepping i by 2 every 0.01 s; FixedUpdate applies the
- * value. Because i stays even from 2, z first reaches 1 at i = 256 (about 1.004), so the colour
+ * value. Because i stays even from 2, gri first reaches 1 at i = 256 (about 1.004), so the colour
  * briefly overshoots before reversing.
  */
 using UnityEngine;
@@ -9,7 +9,7 @@ public class renklerHizBir : MonoBehaviour {
     public Material v;
     public Material v2;
     float i = 2;
-    float z;
+    float gri;
     bool gircik = true;
     void Start()
     {
@@ -18,12 +18,12 @@ public class renklerHizBir : MonoBehaviour {
 
     void FixedUpdate()
     {
-        v.color = new Color(z, z, z);
-        v2.color = new Color(z, z, z);
+        v.color = new Color(gri, gri, gri);
+        v2.color = new Color(gri, gri, gri);
     }
     void girilen()
     {
-        z = i / 255;
+        gri = i / 255;
         if (gircik == true)
         {
             ileri();
@@ -38,7 +38,7 @@ public class renklerHizBir : MonoBehaviour {
     {
 
         i = i + 2;
-        if (z >= 1)
+        if (gri >= 1)
         {
             gircik = false;
         }
@@ -47,7 +47,7 @@ public class renklerHizBir : MonoBehaviour {
     void geri()
     {
         i = i - 2;
-        if (z <= 0)
+        if (gri <= 0)
         {
             gircik = true;
         }

@@ -6,7 +6,7 @@
 using UnityEngine;
 
 public class rotationskyCam : MonoBehaviour {
-    bool x = false;
+    bool acilariKaydet = false;
 	void Start () {
         transform.eulerAngles = new Vector3(PlayerPrefs.GetFloat("xEkseni"), PlayerPrefs.GetFloat("yEkseni"), PlayerPrefs.GetFloat("zEkseni"));
     }
@@ -18,7 +18,7 @@ public class rotationskyCam : MonoBehaviour {
 	}
     void Update()
     {
-        if(x == true)
+        if(acilariKaydet == true)
         {
             PlayerPrefs.SetFloat("xEkseni", transform.eulerAngles.x);
             PlayerPrefs.SetFloat("yEkseni", transform.eulerAngles.y);
@@ -27,7 +27,7 @@ public class rotationskyCam : MonoBehaviour {
     }
     public void setgir()
     {
-        x = true;
+        acilariKaydet = true;
     }
     /// <summary>
     /// Degrees per physics tick; both can be set in the inspector.

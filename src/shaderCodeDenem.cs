@@ -1,13 +1,13 @@
 /*
  * Pulses the rim colour of this object's shader between black and white. kamera nudges i by 0.1
- * and sets grey z = i/255, reversing at 1 and at 0. Update writes z into "_RimColor".
+ * and sets grey gri = i/255, reversing at 1 and at 0. Update writes gri into "_RimColor".
  */
 using UnityEngine;
 
 public class shaderCodeDenem : MonoBehaviour {
 
     float i = 0.1f;
-    float z;
+    float gri;
     bool gircik = true;
     void Start()
     {
@@ -19,12 +19,12 @@ public class shaderCodeDenem : MonoBehaviour {
     {
         // Reading .material gives this renderer its own material instance, so other objects using
         // the shared material keep their rim colour.
-        GetComponent<Renderer>().material.SetColor("_RimColor", new Color(z, z, z));
+        GetComponent<Renderer>().material.SetColor("_RimColor", new Color(gri, gri, gri));
     }
 
     void kamera()
     {
-        z = i / 255;
+        gri = i / 255;
         if (gircik == true)
         {
             ileri();
@@ -37,10 +37,10 @@ public class shaderCodeDenem : MonoBehaviour {
     void ileri()
     {
         
-        // About 2550 steps reach z = 1; small float rounding builds up over them, so the exact
+        // About 2550 steps reach gri = 1; small float rounding builds up over them, so the exact
         // turning point can drift.
         i = i + 0.1f;
-        if (z >= 1)
+        if (gri >= 1)
         {
             gircik = false;
         }
@@ -49,7 +49,7 @@ public class shaderCodeDenem : MonoBehaviour {
     void geri()
     {
         i = i - 0.1f;
-        if (z <= 0)
+        if (gri <= 0)
         {
             gircik = true;
         }
