@@ -119,5 +119,5 @@ public static class Scenes
     }
 
     static Sprite[] Sprites(string name, int count) => Enumerable.Range(0, count).Select(i => new Sprite { name = $"{name} {i}" }).ToArray();
-    static Texture2D[] Textures(string name, int count) => Enumerable.Range(0, count).Select(i => new Texture2D(1920, 1080) { name = $"{name} {i}" }).ToArray();
+    static Texture2D[] Textures(string name, int count) => Enumerable.Range(0, count).Select(i => new Texture2D(Screen.width, Screen.height) { name = $"{name} {i}" }).ToArray();
 }
