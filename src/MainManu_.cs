@@ -1169,7 +1169,7 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
 
     void Yaz(Vector2 pos, string text, GUIStyle guis, float border, Color mainCol, Color borderCol)
     {
-        //düz yazý ve border yazýsý için renk kayýt    
+        //düz yazı ve border yazısı için renk kayıt    
         Color tempColor = GUI.color;
         Rect main;
         Rect top;
@@ -1188,7 +1188,7 @@ Rect dildestegiRect => new Rect((Screen.width / 15), (Screen.height / 1.5f), (Sc
                 GUI.color = mainCol;
                 guis.normal.textColor = mainCol;
                 GUI.Label(main, text, guis);
-        //geri alýnan renk
+        //geri alınan renk
         GUI.color = tempColor;
     }
 }
